@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+using SoltaRix.DorleDex.Extensions;
+using SoltaRix.CollectionExtensions;
+
+namespace SoltaRix.BimTreeCore.UI.ParametersSelection
+{
+    /// <summary>
+    ///     Interaction logic for OrderItemsControlView.xaml
+    /// </summary>
+    public partial class OrderItemsControlView
+    {
+        public OrderItemsControlView()
+        {
+            // No code-behind logic; layout and bindings come entirely from the XAML.
+            InitializeComponent();
+        }
+    }
+}
