@@ -2,7 +2,6 @@ using System.Configuration;
 using System.Windows.Forms;
 
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
 using Autodesk.Revit.UI;
 
 namespace SoltaRix.Revit.Extentions.VB

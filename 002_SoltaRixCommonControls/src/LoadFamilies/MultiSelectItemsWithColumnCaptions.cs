@@ -11,13 +11,13 @@ public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
     public string SelectWebColumnCaption { get; set; }
     public string DisplayColumnCaption { get; set; }
 
-    private List<MultiSelectItemModel<T>> _items = new();
+    private List<SelectItemModel<T>> _items = new();
 
     /// <summary>
     /// Only reassigning the list notifies. Adding to the existing List raises nothing, and the
     /// captions never notify, so set them before binding.
     /// </summary>
-    public List<MultiSelectItemModel<T>> Items
+    public List<SelectItemModel<T>> Items
     {
         get => _items;
         set
@@ -27,6 +27,4 @@ public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
             OnPropertyChanged(nameof(Items));
         }
     }
-
-    public event PropertyChangedEventHandler PropertyChanged;
 }

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using SoltaRix.ElementExtentions.NotifyPropertyChange.XmlSerialization.Adapters;
 
 namespace SoltaRix.ElementExtentions.StorageClasses.CNC.DataClasses
 {

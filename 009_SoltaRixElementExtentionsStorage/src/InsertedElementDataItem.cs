@@ -1,0 +1,14 @@
+using Autodesk.Revit.DB;
+
+namespace SoltaRix.ElementExtentions.StorageClasses
+{
+    /// <summary>
+    /// One inserted element and the element it was inserted for
+    /// </summary>
+    public class InsertedElementDataItem
+    {
+        public Element RelatedElement;
+
+        public Element InsertedElement;
+    }
+}
