@@ -19,7 +19,6 @@ namespace Autodesk.Revit.DB
         public XYZ Add(XYZ other) => new XYZ(X + other.X, Y + other.Y, Z + other.Z);
         public XYZ Subtract(XYZ other) => new XYZ(X - other.X, Y - other.Y, Z - other.Z);
         public XYZ Multiply(double factor) => new XYZ(X * factor, Y * factor, Z * factor);
-        public XYZ Negate() => Multiply(-1);
         public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
         public XYZ CrossProduct(XYZ o) => new XYZ(Y * o.Z - Z * o.Y, Z * o.X - X * o.Z, X * o.Y - Y * o.X);
         public double GetLength() => Math.Sqrt(DotProduct(this));
@@ -35,7 +34,7 @@ namespace Autodesk.Revit.DB
         public override string ToString() => $"({X:0.000000000}, {Y:0.000000000}, {Z:0.000000000})";
 
         /// <summary>The host's tolerance for comparing points and vectors.</summary>
-        public const double Tolerance = 1e-9;
+        private const double Tolerance = 1e-9;
     }
 
     public class Transform

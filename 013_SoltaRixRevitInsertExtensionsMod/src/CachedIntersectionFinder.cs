@@ -5,16 +5,7 @@ using Autodesk.Revit.DB;
 using SoltaRix.Revit.ElementExtentions.Intersections;
 using SoltaRix.Revit.ElementExtentions.Searching.ElementSearchers;
 using SoltaRix.Revit.InsertExtensions.Model.Base;
-using SoltaRix.Revit.InsertExtensions.Searching.ElementSearchers;
 using SoltaRix.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules;
-using SoltaRix.Common.Extentions;
-using SoltaRix.Common.Trigonometry;
-using SoltaRix.Geometry.Operations;
-using SoltaRix.Revit.ElementExtentions.Flatterning;
-using SoltaRix.Revit.ElementExtentions.Framing;
-using SoltaRix.Revit.ElementExtentions.General;
-using SoltaRix.Revit.ElementExtentions.Geometry;
-using SoltaRix.Revit.ElementExtentions.Solids;
 
 
 namespace SoltaRix.Revit.InsertExtensions.Model

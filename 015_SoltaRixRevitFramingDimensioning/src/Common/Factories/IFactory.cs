@@ -1,0 +1,7 @@
+namespace SoltaRix.Revit.FramingDimensioning.Common.Factories
+{
+    public interface IFactory<TResult, TParam>
+    {
+        TResult Create(TParam param);
+    }
+}
