@@ -21,6 +21,7 @@ namespace SoltaRix.BimTreeCore.UI.Grouping
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
             ((ViewModelBase) DataContext).ViewLoaded();
+            ((ViewModelBase) DataContext).Close += CloseView;
             // Detached so ViewLoaded runs only once, even if Loaded fires again.
             Loaded -= MainView_Loaded;
         }

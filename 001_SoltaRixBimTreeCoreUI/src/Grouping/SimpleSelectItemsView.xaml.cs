@@ -3,8 +3,6 @@ using System.Windows.Controls;
 using SoltaRix.Common.ExtensionMethods;
 using SoltaRix.Wpf.Extensions.Base;
 using SoltaRix.Wpf.Preload;
-using Prism.Commands;
-using Prism.Mvvm;
 
 namespace SoltaRix.BimTreeCore.UI.Grouping
 {

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SoltaRix.DorleDex.Extensions;
-using SoltaRix.CollectionExtensions;
 using SoltaRix.Common.ExtensionMethods;
 using Autodesk.Revit.DB;
 

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SoltaRix.DorleDex.Extensions;
-using SoltaRix.CollectionExtensions;
 
 namespace SoltaRix.BimTreeCore.UI.ParametersSelection
 {

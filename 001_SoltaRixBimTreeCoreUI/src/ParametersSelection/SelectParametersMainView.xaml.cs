@@ -20,6 +20,7 @@ namespace SoltaRix.BimTreeCore.UI.ParametersSelection
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
             ((ViewModelBase)DataContext).ViewLoaded();
+            ((ViewModelBase)DataContext).Close += CloseView;
             // Unsubscribed after the first run, so ViewLoaded runs once even if Loaded fires
             // again.
             Loaded -= MainView_Loaded;

@@ -3,8 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using SoltaRix.Common.ExtensionMethods;
 using SoltaRix.Wpf.Extensions.Base;
-using Prism.Commands;
-using Prism.Mvvm;
 
 namespace SoltaRix.BimTreeCore.UI.ParametersSelection
 {

@@ -1,0 +1,8 @@
+namespace SoltaRix.HelpWindow.ToolTipModlessWindow;
+
+/// <summary>
+/// An entry of help shown in a modeless help window.
+/// </summary>
+public class HelpItem
+{
+}

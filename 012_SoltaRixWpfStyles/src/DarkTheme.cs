@@ -1,0 +1,6 @@
+namespace SoltaRix.Wpf.Styles
+{
+    public class DarkTheme : IThemeResources
+    {
+    }
+}

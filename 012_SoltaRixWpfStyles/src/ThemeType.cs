@@ -1,0 +1,8 @@
+namespace SoltaRix.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,9 @@
+namespace SoltaRix.Wpf.Controls
+{
+    /// <summary>
+    /// Created by the preloader so that this part is loaded before any XAML needs it.
+    /// </summary>
+    public class Preload
+    {
+    }
+}
