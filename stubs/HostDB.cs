@@ -87,7 +87,6 @@ namespace Autodesk.Revit.DB
         };
 
         public XYZ Direction => (_end - _start).Normalize();
-        public double Length => _start.DistanceTo(_end);
         public override Curve CreateTransformed(Transform transform) =>
             new Line(transform.OfPoint(_start), transform.OfPoint(_end));
     }
