@@ -27,6 +27,11 @@ public class StorageTests
         Assert.Equal(40, read.CommandLength);
         Assert.Equal(0.1, read.CommandTolerance);
         serializer.Serialize(new StringWriter(), new CncCommandInfo());
+
+        string changed = null;
+        read.PropertyChanged += (sender, e) => changed = e.PropertyName;
+        read.CommandLength = 50;
+        Assert.Equal(nameof(CncCommandInfo.CommandLength), changed);
     }
 
     [Fact]
