@@ -3,14 +3,14 @@ using System.Windows.Controls;
 namespace SoltaRix.Revit.SmartTags.Views
 {
     /// <summary>
-    /// Interaction logic for TaggingDetailsView.xaml
+    /// Interaction logic for TaggingRuleDetailsView.xaml
     /// </summary>
     public partial class TaggingRuleDetailsView : UserControl
     {
         public TaggingRuleDetailsView()
         {
-            // Loads TaggingDetailsView.xaml, linked by its x:Class rather than the file name, so
-            // the two must stay matched.
+            // Loads TaggingRuleDetailsView.xaml; any code that uses its elements must come after
+            // this call.
             this.InitializeComponent();
         }
     }
