@@ -20,7 +20,8 @@ namespace Autodesk.Revit.DB
         public XYZ Subtract(XYZ other) => new XYZ(X - other.X, Y - other.Y, Z - other.Z);
         public XYZ Multiply(double factor) => new XYZ(X * factor, Y * factor, Z * factor);
         public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
-        public XYZ CrossProduct(XYZ o) => new XYZ(Y * o.Z - Z * o.Y, Z * o.X - X * o.Z, X * o.Y - Y * o.X);
+        public XYZ CrossProduct(XYZ other) =>
+            new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
         public double GetLength() => Math.Sqrt(DotProduct(this));
         public double DistanceTo(XYZ other) => Subtract(other).GetLength();
         public XYZ Normalize() => Multiply(1 / GetLength());

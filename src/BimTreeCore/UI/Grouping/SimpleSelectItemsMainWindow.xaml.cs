@@ -42,10 +42,10 @@ namespace SoltaRix.BimTreeCore.UI.Grouping
             modelBase.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Becomes the ShowDialog result; only valid for a window shown as a dialog.
-            DialogResult = b;
+            DialogResult = result;
             ((ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }

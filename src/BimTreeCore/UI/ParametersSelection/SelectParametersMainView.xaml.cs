@@ -42,10 +42,10 @@ namespace SoltaRix.BimTreeCore.UI.ParametersSelection
             modelBase.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Returned by ShowDialog; setting it is only valid for a window shown as a dialog.
-            DialogResult = b;
+            DialogResult = result;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

@@ -25,18 +25,18 @@ namespace SoltaRix.Revit.FramingDimensioning.Common.Factories
         public Schema Create<T>(Guid id)
         {
             // Create a new schema builder
-            var b = new SchemaBuilder(id);
+            var builder = new SchemaBuilder(id);
 
             // Set access level(s)
-            b.SetReadAccessLevel(AccessLevel.Public);
-            b.SetWriteAccessLevel(AccessLevel.Public);
-            b.SetSchemaName(_name);
+            builder.SetReadAccessLevel(AccessLevel.Public);
+            builder.SetWriteAccessLevel(AccessLevel.Public);
+            builder.SetSchemaName(_name);
 
             // Mapped field keyed by Guid
-            b.AddMapField("name", typeof(Guid), typeof(T));
+            builder.AddMapField("name", typeof(Guid), typeof(T));
 
             // Finish the schema builder
-            return b.Finish();
+            return builder.Finish();
         }
     }
 }

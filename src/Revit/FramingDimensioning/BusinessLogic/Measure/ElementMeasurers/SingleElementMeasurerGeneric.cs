@@ -9,13 +9,13 @@ namespace SoltaRix.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
 {
   public class SingleElementMeasurerGeneric: IElementMeasurer<Element>
   {
-    DocumentContainer _docH;
+    DocumentContainer _documentContainer;
     ElementMeasureRule _measurementRule;
     DimensionTypesRepository _dimensionTypeProvider;
     View _view;
-    public SingleElementMeasurerGeneric(DocumentContainer docH, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
+    public SingleElementMeasurerGeneric(DocumentContainer documentContainer, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
     {
-      _docH=docH;
+      _documentContainer=documentContainer;
       _measurementRule=rule;
       _dimensionTypeProvider=dimensionTypeProvider;
       _view=view;
@@ -31,9 +31,9 @@ namespace SoltaRix.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
         // With a view the measurer is handed that view through a provider; without one it is built
         // from the UI document alone.
         if(_view!=null)
-          measurer=new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view));
+          measurer=new ElementMeasurerGeneric(_documentContainer.UiDoc, new QuickProvider<View>(_view));
         else
-          measurer=new ElementMeasurerGeneric(_docH.UiDoc);
+          measurer=new ElementMeasurerGeneric(_documentContainer.UiDoc);
         // The dimension type must be set before measuring so every created dimension uses the
         // rule's style.
         measurer.Dimensioner.DimensionType=_dimensionTypeProvider.GetDimensionType(_measurementRule.DimensionType.Id);
